@@ -23,7 +23,7 @@ namespace LorviVia.BIMProject.Revit2014Addin {
 		}
 
 		public string Authentication {
-			get { return mAuthenticationEditor.Value.ToString(); }
+			get { return Convert.ToString(mAuthenticationEditor.Value); }
 			// An empty or null value falls back to "Windows Authentication", which must match a
 			// DataValue in the combo's item list exactly.
 			set { mAuthenticationEditor.Value = string.IsNullOrEmpty(value) ? "Windows Authentication" : value; }
@@ -41,7 +41,7 @@ namespace LorviVia.BIMProject.Revit2014Addin {
 
 		private void OKButtom_Click(object sender, EventArgs e) {
 			if (string.IsNullOrEmpty(ServerName) || string.IsNullOrEmpty(DatabaseName) ||
-				(string.IsNullOrEmpty(ContractName) && Authentication == "SQL Server Authentication" && 
+				string.IsNullOrEmpty(ContractName) || (Authentication == "SQL Server Authentication" && 
 				 (string.IsNullOrEmpty(UserID) || string.IsNullOrEmpty(Password)))) {
 				MessageBox.Show(AddinStrings.BIMProjectFieldsMissingCaption);
 				return;
@@ -68,6 +68,9 @@ namespace LorviVia.BIMProject.Revit2014Addin {
 		}
 
 		private void BIMProjectDetailsForm_Load(object sender, EventArgs e) {
+			if (Authentication == "SQL Server Authentication") {
+				return;
+			}
 			mUserIdLabel.Enabled = false;
 			mUserIdEditor.Enabled = false;
 			mPasswordLabel.Enabled = false;

@@ -62,11 +62,14 @@ namespace Tests {
 		}
 
 		[Theory]
-		[InlineData("", "sql01", "BimDb", "Windows Authentication", "", "", DialogResult.OK)]
+		[InlineData("North Tower", "sql01", "BimDb", "Windows Authentication", "", "", DialogResult.OK)]
 		[InlineData("North Tower", "", "BimDb", "Windows Authentication", "", "", DialogResult.None)]
 		[InlineData("North Tower", "sql01", "", "Windows Authentication", "", "", DialogResult.None)]
-		[InlineData("", "sql01", "BimDb", "SQL Server Authentication", "sa", "", DialogResult.None)]
-		[InlineData("North Tower", "sql01", "BimDb", "SQL Server Authentication", "", "", DialogResult.OK)]
+		[InlineData("", "sql01", "BimDb", "Windows Authentication", "", "", DialogResult.None)]
+		[InlineData("North Tower", "sql01", "BimDb", "SQL Server Authentication", "sa", "", DialogResult.None)]
+		[InlineData("North Tower", "sql01", "BimDb", "SQL Server Authentication", "sa", "secret", DialogResult.OK)]
+		// null leaves the combo as it was never set: empty, with no value.
+		[InlineData("North Tower", "sql01", "BimDb", null, "", "", DialogResult.OK)]
 		public void OKChecksRequiredFields(string contract, string server, string database, string authentication,
 			string userId, string password, DialogResult expected) {
 			using (BIMProjectDetailsForm form = ShowForm())
@@ -74,7 +77,9 @@ namespace Tests {
 				form.ContractName = contract;
 				form.ServerName = server;
 				form.DatabaseName = database;
-				form.Authentication = authentication;
+				if (authentication != null) {
+					form.Authentication = authentication;
+				}
 				form.UserID = userId;
 				form.Password = password;
 				// The message box is modal: close it from its own message loop.
